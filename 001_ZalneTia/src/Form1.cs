@@ -222,12 +222,12 @@ namespace ZalneTia
         // Set the formula that is being used in the combination the user has selected
         private void btnSetFormula_Click(object sender, EventArgs e)
         {
-            System.IO.TextWriter tw = new System.IO.StreamWriter("formulas.ini");
-
             // Only the selected factor changes; the other three are written back as they are so
             // the file keeps all four lines in read order.
             if(cbTo.Text != "" && cbFrom.Text != "")
             {
+                System.IO.TextWriter tw = new System.IO.StreamWriter("formulas.ini");
+
                 if (cbFrom.Text == "Pixels")
                 {
                     if (cbTo.Text == "Ems")
@@ -278,18 +278,17 @@ namespace ZalneTia
 
                 }
 
+                tw.Close();
             }
-
-            tw.Close();
         }
 
         // Reset the formula that is being used in the combination the user has selected
         private void btnResetDefaults_Click(object sender, EventArgs e)
         {
-            System.IO.TextWriter tw = new System.IO.StreamWriter("formulas.ini");
-
             if(cbTo.Text != "" && cbFrom.Text != "")
             {
+                System.IO.TextWriter tw = new System.IO.StreamWriter("formulas.ini");
+
                 if (cbFrom.Text == "Pixels")
                 {
                     if (cbTo.Text == "Ems")
@@ -346,9 +345,8 @@ namespace ZalneTia
 
                 }
 
+                tw.Close();
             }
-
-            tw.Close();
         }
 
         //copies the result to the clipboard
