@@ -13,7 +13,8 @@ namespace ZalneTia
         }
 
         // When the box is ticked the prompt is not shown again: BrowserMsg "1" is what
-        // Form1 reads after the dialog.
+        // Form1 reads after the dialog. The key stays open: under Mono, closing it leaves Form1's
+        // own key reading its old cached value.
         private void BrowserCheck_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (chkbxDontShow.Checked)
