@@ -30,6 +30,7 @@ namespace Tests
         {
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
+            Registry.LocalMachine.DeleteSubKeyTree("Software\\DRAVORIX", false);
         }
 
         public void Dispose()
@@ -115,6 +116,17 @@ namespace Tests
             Assert.Equal("Calculate", Get<Button>("BtnCalculate").Text);
             Assert.Equal(new object[] { "Pixels", "Points" }, Get<ComboBox>("cbFrom").Items.Cast<object>());
             Assert.Equal(new object[] { "Ems", "Percent" }, Get<ComboBox>("cbTo").Items.Cast<object>());
+
+            // The next start keeps the setting that the user chose.
+            Click("showBrowserMessageToolStripMenuItem");
+            form.Dispose();
+            Start();
+            Assert.False(Get<ToolStripMenuItem>("showBrowserMessageToolStripMenuItem").Checked);
+            Assert.Equal("1", BrowserMsg());
+            Click("showBrowserMessageToolStripMenuItem");
+            form.Dispose();
+            Start();
+            Assert.True(Get<ToolStripMenuItem>("showBrowserMessageToolStripMenuItem").Checked);
         }
 
         [Fact]
@@ -174,6 +186,10 @@ namespace Tests
             Click("BtnCalculate");
 
             Assert.Equal("20", Get<RichTextBox>("rtbResult").Text);
+            Assert.Equal(new[] { "0.0625", "10", "0.083", "8.333" }, Formulas());
+
+            Get<TextBox>("txtbxFormula").Text = "abc";
+            Click("btnSetFormula");
             Assert.Equal(new[] { "0.0625", "10", "0.083", "8.333" }, Formulas());
         }
 

@@ -31,7 +31,7 @@ namespace ZalneTia
         {
             InitializeComponent();
 
-            Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\DRAVORIX\\Size\\BrowserMsg");
+            key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("Software\\DRAVORIX\\Size", true);
             if (key == null)
             {
                 // Writing under HKEY_LOCAL_MACHINE needs write access there; without it
@@ -44,6 +44,7 @@ namespace ZalneTia
             if (key.GetValue("BrowserMsg") != null)
             {
                 skey = key.GetValue("BrowserMsg").ToString();
+                showBrowserMessageToolStripMenuItem.Checked = skey != "1";
             }
             else
             {
@@ -223,8 +224,9 @@ namespace ZalneTia
         private void btnSetFormula_Click(object sender, EventArgs e)
         {
             // Only the selected factor changes; the other three are written back as they are so
-            // the file keeps all four lines in read order.
-            if(cbTo.Text != "" && cbFrom.Text != "")
+            // the file keeps all four lines in read order. Text that is not a number leaves the
+            // file as it is.
+            if(cbTo.Text != "" && cbFrom.Text != "" && float.TryParse(txtbxFormula.Text, out _))
             {
                 System.IO.TextWriter tw = new System.IO.StreamWriter("formulas.ini");
 
@@ -548,12 +550,12 @@ namespace ZalneTia
                         try
                         {
                             // Any exception from writing or opening the page is caught here and
-                            // ends the action without a message.
+                            // shown in a message.
                             OutputHTML(saveFileDialog1.FileName, from, to, iteration);
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                                           
+                            MessageBox.Show(ex.Message);
                         }
                     }
                 }
@@ -563,10 +565,13 @@ namespace ZalneTia
         //Generates the html data on pre-calculated pixel values and their conversions
         private void OutputHTML(string sFilename,double dfrom, double dto, double diteration)
         {
+            // The factor comes from the formula text box, not the stored fields, so an edited but
+            // unsaved factor is used. Text that does not parse throws here, before the file is opened.
+            double factor = double.Parse(txtbxFormula.Text);
             System.IO.TextWriter tw = new System.IO.StreamWriter(sFilename);
             // ind is the number of decimal places each table cell is rounded to.
             int ind = 3;
-            tw.WriteLine("<html><head><title>Calculated Values</title></head></html><body>");
+            tw.WriteLine("<html><head><title>Calculated Values</title></head><body>");
             tw.WriteLine("<table border=\"1\" cellpadding=\"10\">");
             tw.WriteLine("<th>" + cbFrom.Text + "</th><th>" + cbTo.Text + "</th>");
 
@@ -578,10 +583,7 @@ namespace ZalneTia
             // 10/0.625, 11/0.688 and 12/0.75.
             while (x <= dto)
             {
-                // The factor comes from the formula text box, not the stored fields, so an edited
-                // but unsaved factor is used. It is parsed again for every row, and text that does
-                // not parse throws here after the file is already open.
-                tw.WriteLine("<tr><td>" + Math.Round(x, ind) + "</td><td>" + Math.Round((x * double.Parse(txtbxFormula.Text)), ind) + "</td></tr>");
+                tw.WriteLine("<tr><td>" + Math.Round(x, ind) + "</td><td>" + Math.Round((x * factor), ind) + "</td></tr>");
                 x += diteration;
             }
 
