@@ -198,6 +198,9 @@ namespace Tests
         {
             File.WriteAllLines(Path.Combine(folder, "formulas.ini"), new[] { "0.5", "6.25", "0.083", "8.333" });
             Start();
+            Click("btnResetDefaults");
+            Assert.Equal(new[] { "0.5", "6.25", "0.083", "8.333" }, Formulas());
+
             Choose("Pixels", "Ems");
             Click("btnResetDefaults");
             Get<TextBox>("txtbxValue").Text = "16";
