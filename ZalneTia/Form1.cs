@@ -98,7 +98,6 @@ namespace ZalneTia
                     pxper = float.Parse("6.25");
                     ptsems = float.Parse("0.083");
                     ptsper = float.Parse("8.333");
-                    tw.Close();
             }
             else
             {
@@ -363,7 +362,6 @@ namespace ZalneTia
         private void BtnCalculate_Click_1(object sender, EventArgs e)
         {
 
-            string test = txtbxValue.Text;
             float val;
 
             // With either combo box empty nothing is calculated and the previous result stays.
@@ -373,7 +371,7 @@ namespace ZalneTia
                 {
                     // Example: 12 points to Percent with 8.333 gives 99.996; 16 pixels to Percent
                     // with 6.25 gives 100.
-                    val = float.Parse(test);
+                    val = float.Parse(txtbxValue.Text);
                     
 
                     if (cbFrom.Text == "Pixels")
@@ -569,8 +567,7 @@ namespace ZalneTia
             // unsaved factor is used. Text that does not parse throws here, before the file is opened.
             double factor = double.Parse(txtbxFormula.Text);
             System.IO.TextWriter tw = new System.IO.StreamWriter(sFilename);
-            // ind is the number of decimal places each table cell is rounded to.
-            int ind = 3;
+            int decimals = 3;
             tw.WriteLine("<html><head><title>Calculated Values</title></head><body>");
             tw.WriteLine("<table border=\"1\" cellpadding=\"10\">");
             tw.WriteLine("<th>" + cbFrom.Text + "</th><th>" + cbTo.Text + "</th>");
@@ -583,7 +580,7 @@ namespace ZalneTia
             // 10/0.625, 11/0.688 and 12/0.75.
             while (x <= dto)
             {
-                tw.WriteLine("<tr><td>" + Math.Round(x, ind) + "</td><td>" + Math.Round((x * factor), ind) + "</td></tr>");
+                tw.WriteLine("<tr><td>" + Math.Round(x, decimals) + "</td><td>" + Math.Round((x * factor), decimals) + "</td></tr>");
                 x += diteration;
             }
 

@@ -13,7 +13,7 @@ namespace LayoutPage
             string query = args.Length > 0 ? args[0] : "";
             StringWriter writer = new StringWriter();
             HttpContext context = new HttpContext(new HttpRequest("TitlePage.aspx", "http://localhost/TitlePage.aspx", query), new HttpResponse(writer));
-            ((IHttpHandler)new TitlePage()).ProcessRequest(context);
+            new TitlePage().ProcessRequest(context);
             context.Response.Flush();
             Console.WriteLine(writer.ToString());
         }
